@@ -32,7 +32,7 @@ namespace CalteZa.Gde
             {
                 bands += ";" + row.Cells[0].Value + "," + row.Cells[1].Value + "," + row.Cells[2].Value;
             }
-            PropAccess["Bands"] = bands.Substring(1);
+            PropAccess["Bands"] = bands.TrimStart(';');
         }
     }
 }
